@@ -1,0 +1,6 @@
+namespace API.Controllers
+{
+    public abstract class DorrevioControllerBase : Microsoft.AspNetCore.Mvc.ControllerBase
+    {
+    }
+}
