@@ -1,0 +1,4 @@
+namespace Dorrevio.Net.Models
+{
+    public record SystemActivity(int MachineAgentId, string Description);
+}
