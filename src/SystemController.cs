@@ -15,7 +15,7 @@ namespace api.Controllers
     public class SystemController : DorrevioControllerBase
     {
         private readonly IActivityManager _activityManager;
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(AgentController));
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(SystemController));
 
         public SystemController(IActivityManager activityManager)
         {
